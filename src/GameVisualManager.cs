@@ -268,6 +268,38 @@ public partial class GameVisualManager : NetworkBehaviour
         return new Vector2(0, 0);
     }
     /// <summary>
+    /// Spawns the card of the clicked side on every peer and fills it with the number drawn before.
+    /// The card is kept in VisualGameObject so that ending the turn destroys it.
+    /// </summary>
+    [Rpc(SendTo.Everyone)]
+    public void SpawnObjectRpc(int x, int y, Gamemanager.PlayerType playerType)
+    {
+        if (playerType == Gamemanager.PlayerType.ya)
+        {
+            SpawnPrefabTransform = A_Prefab;
+        }
+        else if (playerType == Gamemanager.PlayerType.yo)
+        {
+            SpawnPrefabTransform = B_Prefab;
+        }
+        else
+        {
+            return;
+        }
+        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosotion(x, y), Quaternion.identity);
+        NewSpawnPrefabTransform.GetComponent<CanvaManager>().Value = Identity;
+        NewSpawnPrefabTransform.GetComponent<CanvaManager>().Score = gameObject;
+        if (playerType == Gamemanager.PlayerType.ya)
+        {
+            SetImage_Ya(RandomNumber_Ya);
+        }
+        else
+        {
+            SetImage_Yo(RandomNumber_Yo);
+        }
+        VisualGameObject.Add(NewSpawnPrefabTransform.gameObject);
+    }
+    /// <summary>
     /// Maps a card index from 0 to 34 to the text shown on NewSpawnPrefabTransform. Index 0 is
     /// tinted black and all others green. An index outside 0 to 34 leaves the card's colour and
     /// text unchanged. Each text holds the card label, the scenario, the question and the yes and
