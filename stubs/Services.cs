@@ -14,13 +14,7 @@ namespace Unity.Services.Core
 {
     public static class UnityServices
     {
-        public static bool Initialized { get; private set; }
-
-        public static Task InitializeAsync()
-        {
-            Initialized = true;
-            return Task.CompletedTask;
-        }
+        public static Task InitializeAsync() => Task.CompletedTask;
     }
 }
 
