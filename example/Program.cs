@@ -38,9 +38,8 @@ public static class Host
         Engine.Frame();
     }
 
-    /// <summary>The newest active object with this name that has a T.</summary>
-    public static T Find<T>(string name) => Engine.Objects.Where(o => o.name == name && o.activeInHierarchy)
-        .Select(o => o.GetComponent<T>()).LastOrDefault(c => c != null);
+    /// <summary>The T of the newest active object with this name.</summary>
+    public static T Find<T>(string name) => GameObject.Find(name) is GameObject target ? target.GetComponent<T>() : default;
 
     public static void Do(string line)
     {
