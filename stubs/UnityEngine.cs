@@ -290,7 +290,7 @@ namespace UnityEngine
         {
             var name = sceneToLoad;
             sceneToLoad = null;
-            foreach (var obj in objects.Where(o => o.transform.parent == null).ToList())
+            foreach (var obj in objects.Where(o => o.transform.parent is null).ToList())
                 Remove(obj);
             var roots = builders[name]().ToList();
             roots.ForEach(Add);
