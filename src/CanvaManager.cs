@@ -58,6 +58,12 @@ public class CanvaManager : NetworkBehaviour
         // instance of this panel.
         Gamemanager.Instance.OnClickOnCanvaButton += Gamemanager_OnCanvaButton;
     }
+    public override void OnDestroy()
+    {
+        // The panel is destroyed at the end of each turn; the manager lives on.
+        Gamemanager.Instance.OnClickOnCanvaButton -= Gamemanager_OnCanvaButton;
+        base.OnDestroy();
+    }
     private void Gamemanager_OnCanvaButton(object sender,System.EventArgs e)
     {
 
@@ -1017,12 +1023,14 @@ public class CanvaManager : NetworkBehaviour
         {
             Moral_Value = 1;
             Value.GetComponent<ScoreManager>().Moral_Value += Moral_Value;
+            Back=1;
             return;      
         }
         else if (RandomNumber == 32)
         {
             Moral_Value = 1;
             Value.GetComponent<ScoreManager>().Moral_Value += Moral_Value;
+            Back=1;
             return;      
         }
         else if (RandomNumber == 33)

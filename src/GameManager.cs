@@ -61,7 +61,7 @@ public class Gamemanager : NetworkBehaviour
     }
     public void ClickOnGridPosition(int x, int y)
     {
-        Debug.Log("ClickOnGridPosition" + x.ToString() + ", " + y.ToString() + "," + NetworkManager.ConnectedClientsList.Count.ToString()
+        Debug.Log("ClickOnGridPosition" + x.ToString() + ", " + y.ToString() + "," + NetworkManager.ConnectedClientsIds.Count.ToString()
       );
 
 
@@ -83,7 +83,7 @@ public class Gamemanager : NetworkBehaviour
         OnClickOnCanvaButton?.Invoke(this, EventArgs.Empty);
         NextPlayer += 1;
         // With 3 connected clients, NextPlayer goes 2 to 3, then wraps to 0.
-        if ((int)NextPlayer == NetworkManager.ConnectedClientsList.Count)
+        if ((int)NextPlayer == NetworkManager.ConnectedClientsIds.Count)
         {
             NextPlayer = 0;
         }

@@ -52,7 +52,8 @@ public partial class GameVisualManager : NetworkBehaviour
     /// <summary>
     /// One flag per card index for each side. The length of 35 must match the exclusive upper bound
     /// passed to Random.Range and the 0 to 34 cases in SetImage_Ya and SetImage_Yo. A slot set to 1
-    /// means that card has already been dealt this session.
+    /// means that card has already been dealt; once all 35 are, the side is dealt again from the
+    /// full set.
     /// </summary>
     private int[] LockRandom_Ya = new int[35];
     private int[] LockRandom_Yo = new int[35];
@@ -84,7 +85,7 @@ public partial class GameVisualManager : NetworkBehaviour
         Gamemanager.Instance.OnClickOnCanvaButton += Gamemanager_OnClickOnCanvaButton;
         Gaming = false;
         // The number of connected clients needed before the start panel appears. With 6, the panel
-        // shows once the sixth client, host included, is in the ConnectedClientsList.
+        // shows once the sixth client, host included, is in ConnectedClientsIds.
         LockClient = 6;
     }
     private void Update()
@@ -98,7 +99,7 @@ public partial class GameVisualManager : NetworkBehaviour
         }
         // CheckStart latches at 1, so the start panel is activated only once even if clients keep
         // joining. It is not reactivated when a client leaves.
-        if(NetworkManager.ConnectedClientsList.Count>=LockClient&&CheckStart==0)
+        if(NetworkManager.ConnectedClientsIds.Count>=LockClient&&CheckStart==0)
         {
             start.SetActive(true);
             CheckStart = 1;
@@ -168,11 +169,14 @@ public partial class GameVisualManager : NetworkBehaviour
     /// <summary>
     /// Runs only on the server, because the lock array exists meaningfully there alone.
     /// Random.Range(0, 35) with ints yields 0 to 34. Draws that hit an index already marked are
-    /// retried, so each of the 35 cards is handed out at most once for this side.
+    /// retried, so each of the 35 cards is handed out once for this side before any is handed out
+    /// again.
     /// </summary>
     [Rpc(SendTo.Server)]
     public void Random_YaRpc()
     {
+        if (Array.IndexOf(LockRandom_Ya, 0) < 0)
+            LockRandom_Ya = new int[35];
         do
         {
             RandomNumbers_Ya.Value = UnityEngine.Random.Range(0, 35);
@@ -188,6 +192,8 @@ public partial class GameVisualManager : NetworkBehaviour
     [Rpc(SendTo.Server)]
     public void Random_YoRpc()
     {
+        if (Array.IndexOf(LockRandom_Yo, 0) < 0)
+            LockRandom_Yo = new int[35];
         do
         {
             RandomNumbers_Yo.Value = UnityEngine.Random.Range(0, 35);
@@ -583,7 +589,7 @@ public partial class GameVisualManager : NetworkBehaviour
         else if (RandomNumber == 25)
         {
             NewSpawnPrefabTransform.GetComponent<CanvaManager>().image.color = Color.green;
-            NewSpawnPrefabTransform.GetComponent<CanvaManager>().text.text = "J2\n集中營裡，病重的猶太父親已極度虛弱，營長對兒子說：「給你個建議，別再把你的麵包留給你父親，你應該吃下他的食物，才能存活下來。」 \n如果你是這位父親的兒子，你會聽從營長的建議嗎? \n是，要救父親為時已晚，自己吃兩份麵包才能存活                                否，即使營長說的有道理，還是堅持要延續父親生命";
+            NewSpawnPrefabTransform.GetComponent<CanvaManager>().text.text = "J26\n集中營裡，病重的猶太父親已極度虛弱，營長對兒子說：「給你個建議，別再把你的麵包留給你父親，你應該吃下他的食物，才能存活下來。」 \n如果你是這位父親的兒子，你會聽從營長的建議嗎? \n是，要救父親為時已晚，自己吃兩份麵包才能存活                                否，即使營長說的有道理，還是堅持要延續父親生命";
         }
         else if (RandomNumber == 26)
         {

@@ -29,15 +29,13 @@ public class TheEndManager : MonoBehaviour
         {
             if (Score.GetComponent<ScoreManager>().Survive_Value == 0)
             {
-                // "Above 4" and "at most 3" are separate checks. A moral value of exactly 4
-                // matches neither, so JudgeNumber keeps whatever it held before (0 on a fresh
-                // object).
+                // "Above 4" and "at most 4" are separate checks; every moral value matches one.
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4)
                 {
                     // The upper bound is exclusive, so this gives 0 or 1.
                     JudgeNumber = Random.Range(0, 2);
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     // Gives 2 or 3.
                     JudgeNumber = Random.Range(2, 4);
@@ -49,7 +47,7 @@ public class TheEndManager : MonoBehaviour
                 {
                     JudgeNumber = 4;
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     // Gives 5, 6 or 7. For example, survival 5 with moral 2 lands here.
                     JudgeNumber = Random.Range(5,8);
@@ -62,14 +60,14 @@ public class TheEndManager : MonoBehaviour
                     // Gives 8 to 12.
                     JudgeNumber = Random.Range(8, 13);
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     // Gives 13 to 15. Across all ya bands the indices cover 0 to 15, matching the
                     // cards in SetImage_Ya.
                     JudgeNumber = Random.Range(13, 16);
                 }
             }
-            // Called even when no band matched, so the card for the current JudgeNumber is shown.
+            // Every survival and moral value matched a band, so the card shown is this call's.
             SetImage_Ya();
 
         }
@@ -77,15 +75,15 @@ public class TheEndManager : MonoBehaviour
         // blocks runs for a player.
         if (Gamemanager.Instance.GetPlayerType() == Gamemanager.PlayerType.yo)
         {
-            // For yo the survival bands are 0, 1 to 5, and 6 or more. The moral bands leave 4
-            // unmatched, as for ya.
+            // For yo the survival bands are 0, 1 to 5, and 6 or more. The moral bands are as for
+            // ya.
             if (Score.GetComponent<ScoreManager>().Survive_Value == 0)
             {
                 if (Score.GetComponent<ScoreManager>().Moral_Value > 4)
                 {
                     JudgeNumber = 0;
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     JudgeNumber = 1;
                 }
@@ -96,7 +94,7 @@ public class TheEndManager : MonoBehaviour
                 {
                     JudgeNumber = 2;
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     // Gives 3 or 4.
                     JudgeNumber = Random.Range(3, 5);
@@ -109,15 +107,14 @@ public class TheEndManager : MonoBehaviour
                     // Gives 5 to 8.
                     JudgeNumber = Random.Range(5, 9);
                 }
-                if (Score.GetComponent<ScoreManager>().Moral_Value <= 3)
+                if (Score.GetComponent<ScoreManager>().Moral_Value <= 4)
                 {
                     // Gives 9 to 11. Across all yo bands the indices cover 0 to 11, matching the
                     // cards in SetImage_Yo.
                     JudgeNumber = Random.Range(9, 12);
                 }
             }
-            // Always shows a card for the current JudgeNumber, even if no band set a new one this
-            // call.
+            // Always shows a card for the current JudgeNumber, which a band set in this call.
             SetImage_Yo();
 
         }
@@ -215,7 +212,7 @@ public class TheEndManager : MonoBehaviour
             image.color = Color.yellow; // 這裡設置為黃色，可以根據需要更改顏色
             TheEndText.text = "G63 結局卡\n拜茲 1913-2013年\n前克魯伯鋼鐵公司總裁。他曾像辛德勒一樣向政府申請猶太勞工。\n此外，他還將猶太兒童藏匿在家中房間來躲避緝捕，也曾因遭蓋世太保懷疑，差一點就被逮捕。\n1944年，國軍徵召他入伍，間接停止了救援行動。\n1973年，得到以色列政府「國際義人」的褒揚。";
         }
-        // Indices 13 to 15 are the ya results for high survival with moral at most 3, and all of
+        // Indices 13 to 15 are the ya results for high survival with moral at most 4, and all of
         // them use the bad track.
         if(JudgeNumber == 13)
         {
@@ -299,7 +296,7 @@ public class TheEndManager : MonoBehaviour
             image.color = Color.yellow; // 這裡設置為黃色，可以根據需要更改顏色
             TheEndText.text = "J59 結局卡\n葛柏1922-2020年\n納粹挑選強健的猶太囚犯為「特遣隊」，用來協助滅絕工作。葛柏負責修剪女屍的頭髮，心裡總是懼怕在屍堆中看見家人。納粹會複查屍體，若發現值錢物品未被取出，特遣隊員也會被丟入焚化爐。戰後，特遣隊倖存者只有百人。後來他擔任納粹戰犯法庭的證人，直到2020年才以97歲高齡辭世。";
         }
-        // Survival 6 or more with moral at most 3 gives 9 to 11. The first two use the happy track
+        // Survival 6 or more with moral at most 4 gives 9 to 11. The first two use the happy track
         // and the last uses the bad track.
         if (JudgeNumber == 9)
         {

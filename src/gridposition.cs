@@ -15,7 +15,7 @@ public class gridposition : MonoBehaviour
     public int z;
     
 
-    int[] arr = new int[3];
+    static int[] arr = new int[3];
     public GameObject[] GO = new GameObject[3];
     public void Start()
     {

@@ -16,19 +16,15 @@ namespace Unity.Netcode
         public RpcAttribute(SendTo target) { }
     }
 
-    public class NetworkClient
-    {
-        public ulong ClientId;
-    }
-
     public class NetworkManager : MonoBehaviour
     {
-        readonly List<NetworkClient> clients = new List<NetworkClient>();
+        readonly List<ulong> clients = new List<ulong>();
         public static NetworkManager Singleton { get; private set; }
         public ulong LocalClientId { get; private set; }
         public bool IsServer { get; private set; }
         public bool IsClient { get; private set; }
-        public IReadOnlyList<NetworkClient> ConnectedClientsList => clients;
+        /// <summary>The ids of the clients in the session, host included; a client that reached no host has none.</summary>
+        public IReadOnlyList<ulong> ConnectedClientsIds => clients;
 
         void Awake()
         {
@@ -39,7 +35,7 @@ namespace Unity.Netcode
         {
             IsServer = IsClient = true;
             LocalClientId = 0;
-            clients.Add(new NetworkClient { ClientId = LocalClientId });
+            clients.Add(LocalClientId);
             return true;
         }
 
@@ -70,6 +66,7 @@ namespace Unity.Netcode
         public bool IsServer => NetworkManager.IsServer;
         /// <summary>The object's owner is the local client.</summary>
         public bool IsOwner => NetworkObject != null && NetworkObject.OwnerClientId == NetworkManager.LocalClientId;
+        public virtual void OnDestroy() { }
     }
 
     public class NetworkVariable<T>

@@ -238,7 +238,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Calls a script's message (Awake, Start, Update, OnMouseDown) where its class has one.</summary>
+        /// <summary>Calls a script's message (Awake, Start, Update, OnMouseDown, OnDestroy) where its class has one.</summary>
         public static void Call(MonoBehaviour behaviour, string message)
         {
             var method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
@@ -279,6 +279,8 @@ namespace UnityEngine
         {
             foreach (var obj in Tree(root).ToList())
             {
+                foreach (var behaviour in obj.components.OfType<MonoBehaviour>().Where(b => b.awoken))
+                    Call(behaviour, "OnDestroy");
                 obj.destroyed = true;
                 obj.components.ForEach(c => c.destroyed = true);
                 objects.Remove(obj);

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using TMPro;
 using Unity.Netcode;
@@ -67,6 +68,14 @@ public class JobTests : Play
         Assert.Equal(hostData, Get<UnityTransport>("NetworkManager").HostConnectionData);
         Assert.True(NetworkManager.Singleton.IsClient);
         Assert.False(NetworkManager.Singleton.IsServer);
+
+        Assert.Equal("你是第 1 位玩家", TextOf("Number"));
+        var clicked = false;
+        Gamemanager.Instance.OnClickOnGridPosition += (sender, e) => clicked = true;
+        Gamemanager.Instance.ClickOnGridPosition(0, 1);
+        Gamemanager.Instance.DestroyObjectRpc();
+        Assert.True(clicked);
+        Assert.True(Get("Scenes").activeSelf);
     }
 
     [Fact]
@@ -83,16 +92,22 @@ public class JobTests : Play
     }
 
     [Fact]
-    public void TwoClicksDrawARoleAndClicksBeforeTheStartAreIgnored()
+    public void TwoClicksDrawARoleFromBothDrawsAndClicksBeforeTheStartAreIgnored()
     {
         Engine.Frame(() => EventSystem.Click(Get("Choose1")));
         Engine.Frame(() => EventSystem.Click(Get("Choose2")));
         Assert.Equal("", TextOf("RoleText"));
 
-        StartRoom();
-        Do("click Choose1", "click Choose2");
-        var yo = TextOf("RoleText") == "猶太人";
-        Assert.Equal(yo ? "猶太人" : "雅利安人", TextOf("RoleText"));
+        var yo = false;
+        for (var game = 0; game < 20; game++)
+        {
+            Host.Load();
+            StartRoom();
+            Log.GetStringBuilder().Clear();
+            Do("click Choose1", "click Choose2");
+            yo = Regex.Matches(Log.ToString(), @"click! \d,0,(\d)").Sum(draw => int.Parse(draw.Groups[1].Value)) < 2;
+            Assert.Equal(yo ? "猶太人" : "雅利安人", TextOf("RoleText"));
+        }
         Assert.Equal(yo ? Gamemanager.PlayerType.yo : ya, Gamemanager.Instance.GetPlayerType());
         Assert.Equal(yo ? 3 : 5, Score.Survive_Value);
         Assert.False(Get("Choose").activeSelf);
@@ -108,9 +123,9 @@ public class JobTests : Play
         Assert.Equal((3, 2), (Score.Survive_Value, Score.Moral_Value));
 
         Do("click DestroyButton");
-        Visual.RandomNumbers_Ya.Value = 0;
+        Visual.RandomNumbers_Ya.Value = 31;
         Do("click Cell1", "click NoButton", "click NoButton");
-        Assert.Equal((5, 0), (Score.Survive_Value, Score.Moral_Value));
+        Assert.Equal((3, 3), (Score.Survive_Value, Score.Moral_Value));
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -14,13 +15,13 @@ public class RuleTests : Play
     [InlineData(ya, 8, 5, 55, 55)]
     [InlineData(ya, 1, 3, 56, 58)]
     [InlineData(ya, 9, 5, 59, 63)]
-    [InlineData(ya, 9, 3, 64, 66)]
+    [InlineData(ya, 9, 4, 64, 66)]
     [InlineData(yo, 0, 5, 51, 51)]
     [InlineData(yo, 0, 3, 52, 52)]
     [InlineData(yo, 5, 5, 53, 53)]
     [InlineData(yo, 1, 3, 54, 55)]
     [InlineData(yo, 6, 5, 56, 59)]
-    [InlineData(yo, 6, 3, 60, 62)]
+    [InlineData(yo, 6, 4, 60, 62)]
     public void TheEndingFollowsTheRolesSurvivalAndMoralBands(Gamemanager.PlayerType role, int survive, int moral, int first, int last)
     {
         DrawRole(role);
@@ -29,18 +30,6 @@ public class RuleTests : Play
         Get<TheEndManager>("TheEnd").EndCard();
         Assert.StartsWith(role == ya ? "G" : "J", Ending);
         Assert.InRange(int.Parse(Ending.Substring(1, 2)), first, last);
-    }
-
-    [Fact]
-    public void AMoralOfFourKeepsThePreviousEnding()
-    {
-        DrawRole(yo);
-        Score.Survive_Value = Score.Moral_Value = 5;
-        Get<TheEndManager>("TheEnd").EndCard();
-        Score.Survive_Value = 6;
-        Score.Moral_Value = 4;
-        Get<TheEndManager>("TheEnd").EndCard();
-        Assert.StartsWith("J53 ", Ending);
     }
 
     [Fact]
@@ -75,7 +64,7 @@ public class RuleTests : Play
     }
 
     [Fact]
-    public void ThirtyFiveDrawsOfASideAreAllDifferent()
+    public async Task ThirtyFiveDrawsOfASideAreAllDifferentAndTheNextDrawDealsAgain()
     {
         var drawn = Enumerable.Range(0, 35).Select(_ =>
         {
@@ -83,5 +72,7 @@ public class RuleTests : Play
             return Visual.RandomNumbers_Yo.Value;
         });
         Assert.Equal(35, drawn.Distinct().Count());
+        var next = Task.Run(Visual.Random_YoRpc);
+        Assert.Same(next, await Task.WhenAny(next, Task.Delay(5000)));
     }
 }
