@@ -15,7 +15,7 @@ public class gridposition : MonoBehaviour
     public int z;
     
 
-    static int[] arr = new int[3];
+    static int[] draws = new int[3];
     public GameObject[] GO = new GameObject[3];
     public void Start()
     {
@@ -37,13 +37,13 @@ public class gridposition : MonoBehaviour
                 z += 1;
 
                 // Integer Random.Range excludes the upper bound, so each draw is 0, 1 or 2.
-                arr[0] = Random.Range(0, 3);
+                draws[0] = Random.Range(0, 3);
 
                 if ((GO[0].GetComponent<gridposition>().z + GO[1].GetComponent<gridposition>().z + GO[2].GetComponent<gridposition>().z ) + GO[3].GetComponent<gridposition>().z == 1)
                 {
-                    // After the first counted click, that draw is kept in arr[1] so the second
-                    // click can combine it with a fresh arr[0].
-                    arr[1] = arr[0];
+                    // After the first counted click, that draw is kept in draws[1] so the second
+                    // click can combine it with a fresh draws[0].
+                    draws[1] = draws[0];
                 }
                 if ((GO[0].GetComponent<gridposition>().z + GO[1].GetComponent<gridposition>().z + GO[2].GetComponent<gridposition>().z) + GO[3].GetComponent<gridposition>().z == 2)
                 {
@@ -51,7 +51,7 @@ public class gridposition : MonoBehaviour
 
                     // Two draws sum to 0..4, and only sums 0 and 1 give the first label. For
                     // example, draws 0 and 1 sum to 1, while draws 1 and 1 sum to 2.
-                    if ((arr[0] + arr[1]) < 2)
+                    if ((draws[0] + draws[1]) < 2)
                     {
                         text.text = "猶太人";
                     }
@@ -64,7 +64,7 @@ public class gridposition : MonoBehaviour
                 }
 
             }
-            Debug.Log("click! " + x.ToString() + "," + y.ToString()+ "," + arr[0].ToString());
+            Debug.Log("click! " + x.ToString() + "," + y.ToString()+ "," + draws[0].ToString());
             // Forwarded on every click during play, whether or not a role draw happened.
             Gamemanager.Instance.ClickOnGridPosition(x, y);
         }      
