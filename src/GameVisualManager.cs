@@ -9,7 +9,7 @@ using System;
 public partial class GameVisualManager : NetworkBehaviour
 {
     /// <summary>
-    /// Card prefabs for the two sides; A_Prefab and B_Prefab are kept as they are named.
+    /// Card prefabs for the two sides: A_Prefab for ya and B_Prefab for yo.
     /// </summary>
     [SerializeField]
     private Transform A_Prefab;
@@ -245,7 +245,7 @@ public partial class GameVisualManager : NetworkBehaviour
     public void TheEndRpc() 
     {
         TheEnd.SetActive(true);
-        TheEnd.gameObject.GetComponent<TheEndManager>().EndCard();
+        TheEnd.GetComponent<TheEndManager>().EndCard();
     }
     [Rpc(SendTo.Everyone)]
     public void CloseGameRpc()
@@ -268,7 +268,7 @@ public partial class GameVisualManager : NetworkBehaviour
             check = false;
         }
     }
-    private Vector2 GetGridWorldPosotion(int x,int y)
+    private Vector2 GetGridWorldPosition(int x,int y)
     {
         
         return new Vector2(0, 0);
@@ -292,7 +292,7 @@ public partial class GameVisualManager : NetworkBehaviour
         {
             return;
         }
-        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosotion(x, y), Quaternion.identity);
+        NewSpawnPrefabTransform = Instantiate(SpawnPrefabTransform, GetGridWorldPosition(x, y), Quaternion.identity);
         NewSpawnPrefabTransform.GetComponent<CanvaManager>().Value = Identity;
         NewSpawnPrefabTransform.GetComponent<CanvaManager>().Score = gameObject;
         if (playerType == Gamemanager.PlayerType.ya)
